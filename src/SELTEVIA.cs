@@ -6,8 +6,8 @@ using SELTEVIA.Data;
 using SELTEVIA.Extends;
 using SELTEVIA.Model;
 using System.Transactions;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace SELTEVIA
 {

@@ -7,10 +7,10 @@ namespace SELTEVIA.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = @"SELTEVIA.Data", Name = @"WebClient")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = @"SELTEVIA.Data", Name = @"WebClient")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class WebClient : global::System.Data.Objects.DataClasses.EntityObject
+    public class WebClient : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -44,7 +44,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid webclient_guid
         {
@@ -65,7 +65,7 @@ namespace SELTEVIA.Data
                     ReportPropertyChanging("webclient_guid");
                     // SetValidValue for a Guid returns the value unchanged. It is kept so that
                     // every scalar setter goes through the same path.
-                    _webclient_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _webclient_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("webclient_guid");
                 }
             }
@@ -75,7 +75,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid client_guid
         {
@@ -89,7 +89,7 @@ namespace SELTEVIA.Data
                 // value is the same. Assigning an equal value still marks the property as
                 // modified.
                 ReportPropertyChanging("client_guid");
-                _client_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _client_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("client_guid");
             }
         }
@@ -98,7 +98,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid aspnet_user_id
         {
@@ -110,7 +110,7 @@ namespace SELTEVIA.Data
             {
                 // Also reports on every assignment, with no equality guard.
                 ReportPropertyChanging("aspnet_user_id");
-                _aspnet_user_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _aspnet_user_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("aspnet_user_id");
             }
         }
@@ -125,7 +125,7 @@ namespace SELTEVIA.Data
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SELTEVIA.Data", "FK_WebClient_client", "client")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SELTEVIA.Data", "FK_WebClient_client", "client")]
         public SELTEVIA.Data.client client
         {
             get
@@ -133,11 +133,11 @@ namespace SELTEVIA.Data
                 // Reads the related client through the FK_WebClient_client relationship. This
                 // returns null when the reference has not been loaded or attached. Reading it does
                 // not query the database by itself.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.client>("SELTEVIA.Data.FK_WebClient_client", "client").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.client>("SELTEVIA.Data.FK_WebClient_client", "client").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.client>("SELTEVIA.Data.FK_WebClient_client", "client").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.client>("SELTEVIA.Data.FK_WebClient_client", "client").Value = value;
             }
         }
         /// <summary>
@@ -145,13 +145,13 @@ namespace SELTEVIA.Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<SELTEVIA.Data.client> clientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SELTEVIA.Data.client> clientReference
         {
             get
             {
                 // This returns the EntityReference object itself, so callers can Load it or
                 // inspect its EntityKey without touching Value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.client>("SELTEVIA.Data.FK_WebClient_client", "client");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.client>("SELTEVIA.Data.FK_WebClient_client", "client");
             }
             set
             {
@@ -160,7 +160,7 @@ namespace SELTEVIA.Data
                 // rebuilt.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SELTEVIA.Data.client>("SELTEVIA.Data.FK_WebClient_client", "client", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SELTEVIA.Data.client>("SELTEVIA.Data.FK_WebClient_client", "client", value);
                 }
             }
         }
@@ -170,18 +170,18 @@ namespace SELTEVIA.Data
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SELTEVIA.Data", "FK_WebClient_aspnet_Users1", "aspnet_Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SELTEVIA.Data", "FK_WebClient_aspnet_Users1", "aspnet_Users")]
         public SELTEVIA.Data.aspnet_Users aspnet_Users
         {
             get
             {
                 // Same pattern as client, over FK_WebClient_aspnet_Users1. The value is null until
                 // it is loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.aspnet_Users>("SELTEVIA.Data.FK_WebClient_aspnet_Users1", "aspnet_Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.aspnet_Users>("SELTEVIA.Data.FK_WebClient_aspnet_Users1", "aspnet_Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.aspnet_Users>("SELTEVIA.Data.FK_WebClient_aspnet_Users1", "aspnet_Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.aspnet_Users>("SELTEVIA.Data.FK_WebClient_aspnet_Users1", "aspnet_Users").Value = value;
             }
         }
         /// <summary>
@@ -189,18 +189,18 @@ namespace SELTEVIA.Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<SELTEVIA.Data.aspnet_Users> aspnet_UsersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SELTEVIA.Data.aspnet_Users> aspnet_UsersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.aspnet_Users>("SELTEVIA.Data.FK_WebClient_aspnet_Users1", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SELTEVIA.Data.aspnet_Users>("SELTEVIA.Data.FK_WebClient_aspnet_Users1", "aspnet_Users");
             }
             set
             {
                 // As with clientReference, assigning null leaves the existing reference in place.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SELTEVIA.Data.aspnet_Users>("SELTEVIA.Data.FK_WebClient_aspnet_Users1", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SELTEVIA.Data.aspnet_Users>("SELTEVIA.Data.FK_WebClient_aspnet_Users1", "aspnet_Users", value);
                 }
             }
         }
@@ -215,10 +215,10 @@ namespace SELTEVIA.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="file_generate_is_ready_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="file_generate_is_ready_Result")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class file_generate_is_ready_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class file_generate_is_ready_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         /// <summary>
@@ -245,7 +245,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<bool> RESULT
         {
@@ -257,7 +257,7 @@ namespace SELTEVIA.Data
             {
                 ReportPropertyChanging("RESULT");
                 // The nullable overload accepts null without throwing.
-                _RESULT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RESULT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RESULT");
             }
         }
@@ -265,7 +265,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid file_guid
         {
@@ -278,7 +278,7 @@ namespace SELTEVIA.Data
                 ReportPropertyChanging("file_guid");
                 // This property is declared IsNullable=false. Guid is a value type, so it can
                 // never actually hold null here.
-                _file_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _file_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("file_guid");
             }
         }
@@ -289,7 +289,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> start_create_date
         {
@@ -300,7 +300,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("start_create_date");
-                _start_create_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _start_create_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("start_create_date");
             }
         }
@@ -310,10 +310,10 @@ namespace SELTEVIA.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="get_actual_action_product_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="get_actual_action_product_Result")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class get_actual_action_product_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class get_actual_action_product_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Properties
         /// <summary>
@@ -324,7 +324,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> action_id
         {
@@ -336,7 +336,7 @@ namespace SELTEVIA.Data
             {
                 ReportPropertyChanging("action_id");
                 // Nullable value-type overload. Null is accepted.
-                _action_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _action_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("action_id");
             }
         }
@@ -344,7 +344,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> product_id
         {
@@ -355,7 +355,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("product_id");
-                _product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _product_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("product_id");
             }
         }
@@ -365,10 +365,10 @@ namespace SELTEVIA.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="get_actual_action_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="get_actual_action_Result")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class get_actual_action_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class get_actual_action_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Properties
         /// <summary>
@@ -378,7 +378,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> id
         {
@@ -389,7 +389,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("id");
-                _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id");
             }
         }
@@ -397,7 +397,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string caption
         {
@@ -410,7 +410,7 @@ namespace SELTEVIA.Data
                 ReportPropertyChanging("caption");
                 // The second argument true marks the string as nullable, so null passes through.
                 // With false, SetValidValue would throw on null.
-                _caption = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _caption = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("caption");
             }
         }
@@ -418,7 +418,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string description
         {
@@ -430,7 +430,7 @@ namespace SELTEVIA.Data
             {
                 ReportPropertyChanging("description");
                 // Nullable string, the same as caption.
-                _description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("description");
             }
         }
@@ -438,7 +438,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> start_date
         {
@@ -451,7 +451,7 @@ namespace SELTEVIA.Data
                 ReportPropertyChanging("start_date");
                 // Either date may be null. No ordering between start_date and end_date is enforced
                 // here.
-                _start_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _start_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("start_date");
             }
         }
@@ -459,7 +459,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> end_date
         {
@@ -470,7 +470,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("end_date");
-                _end_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _end_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("end_date");
             }
         }
@@ -480,10 +480,10 @@ namespace SELTEVIA.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="get_client_for_centralized_order_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="get_client_for_centralized_order_Result")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class get_client_for_centralized_order_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class get_client_for_centralized_order_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         /// <summary>
@@ -506,7 +506,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid client_guid
         {
@@ -517,7 +517,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("client_guid");
-                _client_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _client_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("client_guid");
             }
         }
@@ -525,7 +525,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string full_name
         {
@@ -537,7 +537,7 @@ namespace SELTEVIA.Data
             {
                 ReportPropertyChanging("full_name");
                 // A nullable string, so null is stored as is.
-                _full_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _full_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("full_name");
             }
         }
@@ -545,7 +545,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string address
         {
@@ -557,7 +557,7 @@ namespace SELTEVIA.Data
             {
                 ReportPropertyChanging("address");
                 // A nullable string, so null is stored as is.
-                _address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("address");
             }
         }
@@ -568,7 +568,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<bool> is_primary_client
         {
@@ -579,7 +579,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("is_primary_client");
-                _is_primary_client = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _is_primary_client = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("is_primary_client");
             }
         }
@@ -589,10 +589,10 @@ namespace SELTEVIA.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="get_product_list_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="get_product_list_Result")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class get_product_list_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class get_product_list_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         /// <summary>
@@ -618,7 +618,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<long> product_id
         {
@@ -629,7 +629,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("product_id");
-                _product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _product_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("product_id");
             }
         }
@@ -637,7 +637,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string name
         {
@@ -649,7 +649,7 @@ namespace SELTEVIA.Data
             {
                 ReportPropertyChanging("name");
                 // Nullable string. The same applies to manufacturer, country, mnn and composition.
-                _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("name");
             }
         }
@@ -657,7 +657,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string manufacturer
         {
@@ -668,7 +668,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("manufacturer");
-                _manufacturer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _manufacturer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("manufacturer");
             }
         }
@@ -676,7 +676,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string country
         {
@@ -687,7 +687,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("country");
-                _country = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _country = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("country");
             }
         }
@@ -695,7 +695,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string mnn
         {
@@ -706,7 +706,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("mnn");
-                _mnn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _mnn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("mnn");
             }
         }
@@ -714,7 +714,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string composition
         {
@@ -725,7 +725,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("composition");
-                _composition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _composition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("composition");
             }
         }
@@ -736,7 +736,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> nds
         {
@@ -747,7 +747,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("nds");
-                _nds = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _nds = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("nds");
             }
         }
@@ -759,7 +759,7 @@ namespace SELTEVIA.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool life
         {
@@ -770,7 +770,7 @@ namespace SELTEVIA.Data
             set
             {
                 ReportPropertyChanging("life");
-                _life = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _life = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("life");
             }
         }

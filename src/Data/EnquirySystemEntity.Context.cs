@@ -1,8 +1,8 @@
 namespace SELTEVIA.Data
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     using System.Xml.Serialization;
 
     /// <summary>

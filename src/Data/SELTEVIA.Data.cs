@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -533,7 +533,7 @@ namespace SELTEVIA.Data
 
         [Browsable(false)]
         [DataMember]
-        public System.Data.Objects.DataClasses.EntityReference<aspnet_Users> aspnet_UsersReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Users> aspnet_UsersReference
         {
             get { return UsersReference(); }
             set
@@ -858,7 +858,7 @@ namespace SELTEVIA.Data
 
         [Browsable(false)]
         [DataMember]
-        public System.Data.Objects.DataClasses.EntityReference<aspnet_Users> aspnet_UsersReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Users> aspnet_UsersReference
         {
             get { return UsersReference(); }
             set

@@ -11,8 +11,8 @@ namespace SELTEVIA.Data
     ///</summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="get_invoice_Result")]
-    public partial class get_invoice_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="get_invoice_Result")]
+    public partial class get_invoice_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Фабричные методы
 
@@ -38,7 +38,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 order_id
         {
@@ -50,7 +50,7 @@ namespace SELTEVIA.Data
             {
                 this.Onorder_idChanging(value);
                 this.ReportPropertyChanging("order_id");
-                this._order_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._order_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("order_id");
                 this.Onorder_idChanged();
             }
@@ -62,7 +62,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Double> invoice_id
         {
@@ -74,7 +74,7 @@ namespace SELTEVIA.Data
             {
                 this.Oninvoice_idChanging(value);
                 this.ReportPropertyChanging("invoice_id");
-                this._invoice_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._invoice_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("invoice_id");
                 this.Oninvoice_idChanged();
             }
@@ -86,7 +86,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> invoice_date
         {
@@ -98,7 +98,7 @@ namespace SELTEVIA.Data
             {
                 this.Oninvoice_dateChanging(value);
                 this.ReportPropertyChanging("invoice_date");
-                this._invoice_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._invoice_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("invoice_date");
                 this.Oninvoice_dateChanged();
             }
@@ -110,7 +110,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 product_id
         {
@@ -122,7 +122,7 @@ namespace SELTEVIA.Data
             {
                 this.Onproduct_idChanging(value);
                 this.ReportPropertyChanging("product_id");
-                this._product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._product_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("product_id");
                 this.Onproduct_idChanged();
             }
@@ -134,7 +134,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> count
         {
@@ -146,7 +146,7 @@ namespace SELTEVIA.Data
             {
                 this.OncountChanging(value);
                 this.ReportPropertyChanging("count");
-                this._count = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._count = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("count");
                 this.OncountChanged();
             }
@@ -158,7 +158,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Double> price
         {
@@ -170,7 +170,7 @@ namespace SELTEVIA.Data
             {
                 this.OnpriceChanging(value);
                 this.ReportPropertyChanging("price");
-                this._price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("price");
                 this.OnpriceChanged();
             }
@@ -182,7 +182,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Double> nds
         {
@@ -194,7 +194,7 @@ namespace SELTEVIA.Data
             {
                 this.OndsChanging(value);
                 this.ReportPropertyChanging("nds");
-                this._nds = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._nds = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("nds");
                 this.OndsChanged();
             }
@@ -206,7 +206,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String series
         {
@@ -218,7 +218,7 @@ namespace SELTEVIA.Data
             {
                 this.OnseriesChanging(value);
                 this.ReportPropertyChanging("series");
-                this._series = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._series = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("series");
                 this.OnseriesChanged();
             }
@@ -230,7 +230,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String shelf_life
         {
@@ -242,7 +242,7 @@ namespace SELTEVIA.Data
             {
                 this.Onshelf_lifeChanging(value);
                 this.ReportPropertyChanging("shelf_life");
-                this._shelf_life = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._shelf_life = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("shelf_life");
                 this.Onshelf_lifeChanged();
             }
@@ -254,7 +254,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String certificate_number
         {
@@ -266,7 +266,7 @@ namespace SELTEVIA.Data
             {
                 this.Oncertificate_numberChanging(value);
                 this.ReportPropertyChanging("certificate_number");
-                this._certificate_number = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._certificate_number = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("certificate_number");
                 this.Oncertificate_numberChanged();
             }
@@ -278,7 +278,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String date_certificate_conformity
         {
@@ -290,7 +290,7 @@ namespace SELTEVIA.Data
             {
                 this.Ondate_certificate_conformityChanging(value);
                 this.ReportPropertyChanging("date_certificate_conformity");
-                this._date_certificate_conformity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._date_certificate_conformity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("date_certificate_conformity");
                 this.Ondate_certificate_conformityChanged();
             }
@@ -302,7 +302,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> produces_price
         {
@@ -314,7 +314,7 @@ namespace SELTEVIA.Data
             {
                 this.Onproduces_priceChanging(value);
                 this.ReportPropertyChanging("produces_price");
-                this._produces_price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._produces_price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("produces_price");
                 this.Onproduces_priceChanged();
             }
@@ -326,7 +326,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String cargo_customs_declaration
         {
@@ -338,7 +338,7 @@ namespace SELTEVIA.Data
             {
                 this.Oncargo_customs_declarationChanging(value);
                 this.ReportPropertyChanging("cargo_customs_declaration");
-                this._cargo_customs_declaration = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._cargo_customs_declaration = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("cargo_customs_declaration");
                 this.Oncargo_customs_declarationChanged();
             }
@@ -350,7 +350,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ean
         {
@@ -362,7 +362,7 @@ namespace SELTEVIA.Data
             {
                 this.OneanChanging(value);
                 this.ReportPropertyChanging("ean");
-                this._ean = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ean = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ean");
                 this.OneanChanged();
             }
@@ -374,7 +374,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean life
         {
@@ -386,7 +386,7 @@ namespace SELTEVIA.Data
             {
                 this.OnlifeChanging(value);
                 this.ReportPropertyChanging("life");
-                this._life = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._life = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("life");
                 this.OnlifeChanged();
             }
@@ -398,7 +398,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String register_price
         {
@@ -410,7 +410,7 @@ namespace SELTEVIA.Data
             {
                 this.Onregister_priceChanging(value);
                 this.ReportPropertyChanging("register_price");
-                this._register_price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._register_price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("register_price");
                 this.Onregister_priceChanged();
             }
@@ -422,7 +422,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> price_with_Nds
         {
@@ -434,7 +434,7 @@ namespace SELTEVIA.Data
             {
                 this.Onprice_with_NdsChanging(value);
                 this.ReportPropertyChanging("price_with_Nds");
-                this._price_with_Nds = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._price_with_Nds = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("price_with_Nds");
                 this.Onprice_with_NdsChanged();
             }
@@ -452,8 +452,8 @@ namespace SELTEVIA.Data
     ///</summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="order_auto_reservation_Result")]
-    public partial class order_auto_reservation_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="order_auto_reservation_Result")]
+    public partial class order_auto_reservation_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
 
         #region Базовые свойства
@@ -461,7 +461,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> product_id
         {
@@ -473,7 +473,7 @@ namespace SELTEVIA.Data
             {
                 this.Onproduct_idChanging(value);
                 this.ReportPropertyChanging("product_id");
-                this._product_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._product_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("product_id");
                 this.Onproduct_idChanged();
             }
@@ -485,7 +485,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Double> result_quantity
         {
@@ -497,7 +497,7 @@ namespace SELTEVIA.Data
             {
                 this.Onresult_quantityChanging(value);
                 this.ReportPropertyChanging("result_quantity");
-                this._result_quantity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._result_quantity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("result_quantity");
                 this.Onresult_quantityChanged();
             }
@@ -515,8 +515,8 @@ namespace SELTEVIA.Data
     ///</summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="order_dif_cost_Result")]
-    public partial class order_dif_cost_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="SELTEVIA.Data", Name="order_dif_cost_Result")]
+    public partial class order_dif_cost_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
 
         #region Базовые свойства
@@ -524,7 +524,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Название
         {
@@ -536,7 +536,7 @@ namespace SELTEVIA.Data
             {
                 this.НазваниеChanging(value);
                 this.ReportPropertyChanging("Название");
-                this._Название = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Название = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Название");
                 this.НазваниеChanged();
             }
@@ -548,7 +548,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Фирма_производитель
         {
@@ -560,7 +560,7 @@ namespace SELTEVIA.Data
             {
                 this.Фирма_производительChanging(value);
                 this.ReportPropertyChanging("Фирма_производитель");
-                this._Фирма_производитель = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Фирма_производитель = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Фирма_производитель");
                 this.Фирма_производительChanged();
             }
@@ -572,7 +572,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Количество
         {
@@ -584,7 +584,7 @@ namespace SELTEVIA.Data
             {
                 this.КоличествоChanging(value);
                 this.ReportPropertyChanging("Количество");
-                this._Количество = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Количество = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Количество");
                 this.КоличествоChanged();
             }
@@ -596,7 +596,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Заказанная_цена
         {
@@ -608,7 +608,7 @@ namespace SELTEVIA.Data
             {
                 this.Заказанная_ценаChanging(value);
                 this.ReportPropertyChanging("Заказанная_цена");
-                this._Заказанная_цена = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Заказанная_цена = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Заказанная_цена");
                 this.Заказанная_ценаChanged();
             }
@@ -620,7 +620,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Отпускная_цена
         {
@@ -632,7 +632,7 @@ namespace SELTEVIA.Data
             {
                 this.Отпускная_ценаChanging(value);
                 this.ReportPropertyChanging("Отпускная_цена");
-                this._Отпускная_цена = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Отпускная_цена = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Отпускная_цена");
                 this.Отпускная_ценаChanged();
             }
@@ -644,7 +644,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Код_товара
         {
@@ -656,7 +656,7 @@ namespace SELTEVIA.Data
             {
                 this.Код_товараChanging(value);
                 this.ReportPropertyChanging("Код_товара");
-                this._Код_товара = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Код_товара = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Код_товара");
                 this.Код_товараChanged();
             }
@@ -668,7 +668,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Процент_завышения
         {
@@ -680,7 +680,7 @@ namespace SELTEVIA.Data
             {
                 this.Процент_завышенияChanging(value);
                 this.ReportPropertyChanging("Процент_завышения");
-                this._Процент_завышения = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Процент_завышения = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Процент_завышения");
                 this.Процент_завышенияChanged();
             }
@@ -692,7 +692,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Клиент
         {
@@ -704,7 +704,7 @@ namespace SELTEVIA.Data
             {
                 this.КлиентChanging(value);
                 this.ReportPropertyChanging("Клиент");
-                this._Клиент = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Клиент = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Клиент");
                 this.КлиентChanged();
             }
@@ -716,7 +716,7 @@ namespace SELTEVIA.Data
         ///<summary>
         /// No Metadata Documentation available.
         ///</summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Город
         {
@@ -728,7 +728,7 @@ namespace SELTEVIA.Data
             {
                 this.ГородChanging(value);
                 this.ReportPropertyChanging("Город");
-                this._Город = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Город = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Город");
                 this.ГородChanged();
             }

@@ -1,8 +1,8 @@
 namespace SELTEVIA.Data {
     using System;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using SELTEVIA.Data;
@@ -229,7 +229,7 @@ namespace SELTEVIA.Data {
                 if ((this._client_guid != value)) {
                     this.Onclient_guidChanging(value);
                     this.ReportPropertyChanging("client_guid");
-                    this._client_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._client_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("client_guid");
                     this.Onclient_guidChanged();
                 }
@@ -260,7 +260,7 @@ namespace SELTEVIA.Data {
                 this.ReportPropertyChanging("client_id");
                 // The single-argument SetValidValue overload is used for value types that cannot
                 // be null. Nullable columns use the Nullable<T> overload, which accepts null.
-                this._client_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._client_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("client_id");
                 this.Onclient_idChanged();
             }
@@ -283,7 +283,7 @@ namespace SELTEVIA.Data {
                 // The true argument marks the string as nullable, so null is stored as given. With
                 // false, SetValidValue would reject null. Every string property in this class
                 // passes true, matching IsNullable=true in its attribute.
-                this._kpp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._kpp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("kpp");
                 this.OnkppChanged();
             }
@@ -300,7 +300,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onfull_nameChanging(value);
                 this.ReportPropertyChanging("full_name");
-                this._full_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._full_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("full_name");
                 this.Onfull_nameChanged();
             }
@@ -317,7 +317,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onshort_nameChanging(value);
                 this.ReportPropertyChanging("short_name");
-                this._short_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._short_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("short_name");
                 this.Onshort_nameChanged();
             }
@@ -334,7 +334,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onkladr_codeChanging(value);
                 this.ReportPropertyChanging("kladr_code");
-                this._kladr_code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._kladr_code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("kladr_code");
                 this.Onkladr_codeChanged();
             }
@@ -351,7 +351,7 @@ namespace SELTEVIA.Data {
             set {
                 this.OnaddressChanging(value);
                 this.ReportPropertyChanging("address");
-                this._address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("address");
                 this.OnaddressChanged();
             }
@@ -368,7 +368,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Ondefault_percentChanging(value);
                 this.ReportPropertyChanging("default_percent");
-                this._default_percent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._default_percent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("default_percent");
                 this.Ondefault_percentChanged();
             }
@@ -385,7 +385,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_vsaChanging(value);
                 this.ReportPropertyChanging("is_vsa");
-                this._is_vsa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_vsa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_vsa");
                 this.Onis_vsaChanged();
             }
@@ -402,7 +402,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_barterChanging(value);
                 this.ReportPropertyChanging("is_barter");
-                this._is_barter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_barter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_barter");
                 this.Onis_barterChanged();
             }
@@ -419,7 +419,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpayment_term_daysChanging(value);
                 this.ReportPropertyChanging("payment_term_days");
-                this._payment_term_days = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._payment_term_days = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("payment_term_days");
                 this.Onpayment_term_daysChanged();
             }
@@ -436,7 +436,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Ondelivery_methodChanging(value);
                 this.ReportPropertyChanging("delivery_method");
-                this._delivery_method = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._delivery_method = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("delivery_method");
                 this.Ondelivery_methodChanged();
             }
@@ -453,7 +453,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onorder_limitChanging(value);
                 this.ReportPropertyChanging("order_limit");
-                this._order_limit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._order_limit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("order_limit");
                 this.Onorder_limitChanged();
             }
@@ -470,7 +470,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_cashChanging(value);
                 this.ReportPropertyChanging("is_cash");
-                this._is_cash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_cash = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_cash");
                 this.Onis_cashChanged();
             }
@@ -487,7 +487,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Ondelivery_period_daysChanging(value);
                 this.ReportPropertyChanging("delivery_period_days");
-                this._delivery_period_days = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._delivery_period_days = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("delivery_period_days");
                 this.Ondelivery_period_daysChanged();
             }
@@ -504,7 +504,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_badChanging(value);
                 this.ReportPropertyChanging("is_bad");
-                this._is_bad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_bad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_bad");
                 this.Onis_badChanged();
             }
@@ -521,7 +521,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_payment_prohibitedChanging(value);
                 this.ReportPropertyChanging("is_payment_prohibited");
-                this._is_payment_prohibited = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_payment_prohibited = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_payment_prohibited");
                 this.Onis_payment_prohibitedChanged();
             }
@@ -538,7 +538,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Ondeferred_payment_period_daysChanging(value);
                 this.ReportPropertyChanging("deferred_payment_period_days");
-                this._deferred_payment_period_days = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._deferred_payment_period_days = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("deferred_payment_period_days");
                 this.Ondeferred_payment_period_daysChanged();
             }
@@ -555,7 +555,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_return_neededChanging(value);
                 this.ReportPropertyChanging("is_return_needed");
-                this._is_return_needed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_return_needed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_return_needed");
                 this.Onis_return_neededChanged();
             }
@@ -572,7 +572,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_bn_allowedChanging(value);
                 this.ReportPropertyChanging("is_bn_allowed");
-                this._is_bn_allowed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_bn_allowed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_bn_allowed");
                 this.Onis_bn_allowedChanged();
             }
@@ -589,7 +589,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_print_waybillChanging(value);
                 this.ReportPropertyChanging("is_print_waybill");
-                this._is_print_waybill = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_print_waybill = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_print_waybill");
                 this.Onis_print_waybillChanged();
             }
@@ -606,7 +606,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_disregard_certificate_regionChanging(value);
                 this.ReportPropertyChanging("is_disregard_certificate_region");
-                this._is_disregard_certificate_region = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_disregard_certificate_region = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_disregard_certificate_region");
                 this.Onis_disregard_certificate_regionChanged();
             }
@@ -623,7 +623,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_overpayment_denyChanging(value);
                 this.ReportPropertyChanging("is_overpayment_deny");
-                this._is_overpayment_deny = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_overpayment_deny = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_overpayment_deny");
                 this.Onis_overpayment_denyChanged();
             }
@@ -640,7 +640,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_bn_unlimitedChanging(value);
                 this.ReportPropertyChanging("is_bn_unlimited");
-                this._is_bn_unlimited = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_bn_unlimited = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_bn_unlimited");
                 this.Onis_bn_unlimitedChanged();
             }
@@ -657,7 +657,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_unlimited_deferred_paymentChanging(value);
                 this.ReportPropertyChanging("is_unlimited_deferred_payment");
-                this._is_unlimited_deferred_payment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_unlimited_deferred_payment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_unlimited_deferred_payment");
                 this.Onis_unlimited_deferred_paymentChanged();
             }
@@ -674,7 +674,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_no_print_brakChanging(value);
                 this.ReportPropertyChanging("is_no_print_brak");
-                this._is_no_print_brak = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_no_print_brak = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_no_print_brak");
                 this.Onis_no_print_brakChanged();
             }
@@ -691,7 +691,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oninvoice_copies_qtyChanging(value);
                 this.ReportPropertyChanging("invoice_copies_qty");
-                this._invoice_copies_qty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._invoice_copies_qty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("invoice_copies_qty");
                 this.Oninvoice_copies_qtyChanged();
             }
@@ -708,7 +708,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onwaybill_copies_qtyChanging(value);
                 this.ReportPropertyChanging("waybill_copies_qty");
-                this._waybill_copies_qty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._waybill_copies_qty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("waybill_copies_qty");
                 this.Onwaybill_copies_qtyChanged();
             }
@@ -725,7 +725,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onsend_check_dateChanging(value);
                 this.ReportPropertyChanging("send_check_date");
-                this._send_check_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._send_check_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("send_check_date");
                 this.Onsend_check_dateChanged();
             }
@@ -742,7 +742,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oninvoice_deferred_payment_period_daysChanging(value);
                 this.ReportPropertyChanging("invoice_deferred_payment_period_days");
-                this._invoice_deferred_payment_period_days = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._invoice_deferred_payment_period_days = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("invoice_deferred_payment_period_days");
                 this.Oninvoice_deferred_payment_period_daysChanged();
             }
@@ -759,7 +759,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_day_shipping_allowedChanging(value);
                 this.ReportPropertyChanging("is_day_shipping_allowed");
-                this._is_day_shipping_allowed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_day_shipping_allowed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_day_shipping_allowed");
                 this.Onis_day_shipping_allowedChanged();
             }
@@ -776,7 +776,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_technical_clientChanging(value);
                 this.ReportPropertyChanging("is_technical_client");
-                this._is_technical_client = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_technical_client = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_technical_client");
                 this.Onis_technical_clientChanged();
             }
@@ -793,7 +793,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_print_competitionChanging(value);
                 this.ReportPropertyChanging("is_print_competition");
-                this._is_print_competition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_print_competition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_print_competition");
                 this.Onis_print_competitionChanged();
             }
@@ -810,7 +810,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_print_protocolChanging(value);
                 this.ReportPropertyChanging("is_print_protocol");
-                this._is_print_protocol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_print_protocol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_print_protocol");
                 this.Onis_print_protocolChanged();
             }
@@ -827,7 +827,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_saturday_shipping_allowedChanging(value);
                 this.ReportPropertyChanging("is_saturday_shipping_allowed");
-                this._is_saturday_shipping_allowed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_saturday_shipping_allowed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_saturday_shipping_allowed");
                 this.Onis_saturday_shipping_allowedChanged();
             }
@@ -844,7 +844,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onturnover_rubbleChanging(value);
                 this.ReportPropertyChanging("turnover_rubble");
-                this._turnover_rubble = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._turnover_rubble = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("turnover_rubble");
                 this.Onturnover_rubbleChanged();
             }
@@ -861,7 +861,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_turnover_fixedChanging(value);
                 this.ReportPropertyChanging("is_turnover_fixed");
-                this._is_turnover_fixed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_turnover_fixed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_turnover_fixed");
                 this.Onis_turnover_fixedChanged();
             }
@@ -878,7 +878,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_registration_number_debtsChanging(value);
                 this.ReportPropertyChanging("is_registration_number_debts");
-                this._is_registration_number_debts = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_registration_number_debts = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_registration_number_debts");
                 this.Onis_registration_number_debtsChanged();
             }
@@ -895,7 +895,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_send_refusalChanging(value);
                 this.ReportPropertyChanging("is_send_refusal");
-                this._is_send_refusal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_send_refusal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_send_refusal");
                 this.Onis_send_refusalChanged();
             }
@@ -912,7 +912,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onshipment_deny_dayChanging(value);
                 this.ReportPropertyChanging("shipment_deny_day");
-                this._shipment_deny_day = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._shipment_deny_day = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("shipment_deny_day");
                 this.Onshipment_deny_dayChanged();
             }
@@ -929,7 +929,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onlast_allowed_shipment_dateChanging(value);
                 this.ReportPropertyChanging("last_allowed_shipment_date");
-                this._last_allowed_shipment_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._last_allowed_shipment_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("last_allowed_shipment_date");
                 this.Onlast_allowed_shipment_dateChanged();
             }
@@ -946,7 +946,7 @@ namespace SELTEVIA.Data {
             set {
                 this.OnsignificanceChanging(value);
                 this.ReportPropertyChanging("significance");
-                this._significance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._significance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("significance");
                 this.OnsignificanceChanged();
             }
@@ -963,7 +963,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_super_citoChanging(value);
                 this.ReportPropertyChanging("is_super_cito");
-                this._is_super_cito = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_super_cito = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_super_cito");
                 this.Onis_super_citoChanged();
             }
@@ -980,7 +980,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpricelist_reprint_daysChanging(value);
                 this.ReportPropertyChanging("pricelist_reprint_days");
-                this._pricelist_reprint_days = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._pricelist_reprint_days = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("pricelist_reprint_days");
                 this.Onpricelist_reprint_daysChanged();
             }
@@ -997,7 +997,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_doublesided_certificate_allowedChanging(value);
                 this.ReportPropertyChanging("is_doublesided_certificate_allowed");
-                this._is_doublesided_certificate_allowed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_doublesided_certificate_allowed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_doublesided_certificate_allowed");
                 this.Onis_doublesided_certificate_allowedChanged();
             }
@@ -1014,7 +1014,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpricelist_percentChanging(value);
                 this.ReportPropertyChanging("pricelist_percent");
-                this._pricelist_percent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._pricelist_percent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("pricelist_percent");
                 this.Onpricelist_percentChanged();
             }
@@ -1031,7 +1031,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_pricelist_percent_includedChanging(value);
                 this.ReportPropertyChanging("is_pricelist_percent_included");
-                this._is_pricelist_percent_included = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_pricelist_percent_included = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_pricelist_percent_included");
                 this.Onis_pricelist_percent_includedChanged();
             }
@@ -1048,7 +1048,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_round_priceChanging(value);
                 this.ReportPropertyChanging("is_round_price");
-                this._is_round_price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_round_price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_round_price");
                 this.Onis_round_priceChanged();
             }
@@ -1065,7 +1065,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_not_warehouse_divisableChanging(value);
                 this.ReportPropertyChanging("is_not_warehouse_divisable");
-                this._is_not_warehouse_divisable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_not_warehouse_divisable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_not_warehouse_divisable");
                 this.Onis_not_warehouse_divisableChanged();
             }
@@ -1082,7 +1082,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_allow_serial_number_editChanging(value);
                 this.ReportPropertyChanging("is_allow_serial_number_edit");
-                this._is_allow_serial_number_edit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_allow_serial_number_edit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_allow_serial_number_edit");
                 this.Onis_allow_serial_number_editChanged();
             }
@@ -1099,7 +1099,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_declarantChanging(value);
                 this.ReportPropertyChanging("is_declarant");
-                this._is_declarant = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_declarant = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_declarant");
                 this.Onis_declarantChanged();
             }
@@ -1116,7 +1116,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_restriction_count_rowChanging(value);
                 this.ReportPropertyChanging("is_restriction_count_row");
-                this._is_restriction_count_row = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_restriction_count_row = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_restriction_count_row");
                 this.Onis_restriction_count_rowChanged();
             }
@@ -1133,7 +1133,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onregistries_qtyChanging(value);
                 this.ReportPropertyChanging("registries_qty");
-                this._registries_qty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._registries_qty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("registries_qty");
                 this.Onregistries_qtyChanged();
             }
@@ -1150,7 +1150,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onprotocols_qtyChanging(value);
                 this.ReportPropertyChanging("protocols_qty");
-                this._protocols_qty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._protocols_qty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("protocols_qty");
                 this.Onprotocols_qtyChanged();
             }
@@ -1167,7 +1167,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncreated_byChanging(value);
                 this.ReportPropertyChanging("created_by");
-                this._created_by = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._created_by = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("created_by");
                 this.Oncreated_byChanged();
             }
@@ -1184,7 +1184,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncreated_dateChanging(value);
                 this.ReportPropertyChanging("created_date");
-                this._created_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._created_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("created_date");
                 this.Oncreated_dateChanged();
             }
@@ -1201,7 +1201,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onlast_changed_byChanging(value);
                 this.ReportPropertyChanging("last_changed_by");
-                this._last_changed_by = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._last_changed_by = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("last_changed_by");
                 this.Onlast_changed_byChanged();
             }
@@ -1218,7 +1218,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onlast_changed_dateChanging(value);
                 this.ReportPropertyChanging("last_changed_date");
-                this._last_changed_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._last_changed_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("last_changed_date");
                 this.Onlast_changed_dateChanged();
             }
@@ -1235,7 +1235,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_no_packaging_roundupChanging(value);
                 this.ReportPropertyChanging("is_no_packaging_roundup");
-                this._is_no_packaging_roundup = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_no_packaging_roundup = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_no_packaging_roundup");
                 this.Onis_no_packaging_roundupChanged();
             }
@@ -1252,7 +1252,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_print_retail_agreementChanging(value);
                 this.ReportPropertyChanging("is_print_retail_agreement");
-                this._is_print_retail_agreement = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_print_retail_agreement = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_print_retail_agreement");
                 this.Onis_print_retail_agreementChanged();
             }
@@ -1269,7 +1269,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_control_registry_priceChanging(value);
                 this.ReportPropertyChanging("is_control_registry_price");
-                this._is_control_registry_price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_control_registry_price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_control_registry_price");
                 this.Onis_control_registry_priceChanged();
             }
@@ -1286,7 +1286,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_registered_goods_onlyChanging(value);
                 this.ReportPropertyChanging("is_registered_goods_only");
-                this._is_registered_goods_only = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_registered_goods_only = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_registered_goods_only");
                 this.Onis_registered_goods_onlyChanged();
             }
@@ -1303,7 +1303,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_print_prepayment_billChanging(value);
                 this.ReportPropertyChanging("is_print_prepayment_bill");
-                this._is_print_prepayment_bill = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_print_prepayment_bill = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_print_prepayment_bill");
                 this.Onis_print_prepayment_billChanged();
             }
@@ -1320,7 +1320,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_all_serial_numbers_requiredChanging(value);
                 this.ReportPropertyChanging("is_all_serial_numbers_required");
-                this._is_all_serial_numbers_required = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_all_serial_numbers_required = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_all_serial_numbers_required");
                 this.Onis_all_serial_numbers_requiredChanged();
             }
@@ -1337,7 +1337,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onterm_power_of_attorneyChanging(value);
                 this.ReportPropertyChanging("term_power_of_attorney");
-                this._term_power_of_attorney = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._term_power_of_attorney = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("term_power_of_attorney");
                 this.Onterm_power_of_attorneyChanged();
             }
@@ -1354,7 +1354,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_data_from_egrulChanging(value);
                 this.ReportPropertyChanging("is_data_from_egrul");
-                this._is_data_from_egrul = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_data_from_egrul = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_data_from_egrul");
                 this.Onis_data_from_egrulChanged();
             }
@@ -1371,7 +1371,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onregistry_overprice_percentageChanging(value);
                 this.ReportPropertyChanging("registry_overprice_percentage");
-                this._registry_overprice_percentage = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._registry_overprice_percentage = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("registry_overprice_percentage");
                 this.Onregistry_overprice_percentageChanged();
             }
@@ -1388,7 +1388,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_delivery_paid_by_supplierChanging(value);
                 this.ReportPropertyChanging("is_delivery_paid_by_supplier");
-                this._is_delivery_paid_by_supplier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_delivery_paid_by_supplier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_delivery_paid_by_supplier");
                 this.Onis_delivery_paid_by_supplierChanged();
             }
@@ -1405,7 +1405,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_recipes_shipment_bannedChanging(value);
                 this.ReportPropertyChanging("is_recipes_shipment_banned");
-                this._is_recipes_shipment_banned = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_recipes_shipment_banned = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_recipes_shipment_banned");
                 this.Onis_recipes_shipment_bannedChanged();
             }
@@ -1422,7 +1422,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onmax_supplier_marginChanging(value);
                 this.ReportPropertyChanging("max_supplier_margin");
-                this._max_supplier_margin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._max_supplier_margin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("max_supplier_margin");
                 this.Onmax_supplier_marginChanged();
             }
@@ -1439,7 +1439,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_control_supplier_marginChanging(value);
                 this.ReportPropertyChanging("is_control_supplier_margin");
-                this._is_control_supplier_margin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_control_supplier_margin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_control_supplier_margin");
                 this.Onis_control_supplier_marginChanged();
             }
@@ -1456,7 +1456,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Ondefault_margin_percentChanging(value);
                 this.ReportPropertyChanging("default_margin_percent");
-                this._default_margin_percent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._default_margin_percent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("default_margin_percent");
                 this.Ondefault_margin_percentChanged();
             }
@@ -1473,7 +1473,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onlife_process_idChanging(value);
                 this.ReportPropertyChanging("life_process_id");
-                this._life_process_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._life_process_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("life_process_id");
                 this.Onlife_process_idChanged();
             }
@@ -1490,7 +1490,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_particular_shipment_lifeChanging(value);
                 this.ReportPropertyChanging("is_particular_shipment_life");
-                this._is_particular_shipment_life = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_particular_shipment_life = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_particular_shipment_life");
                 this.Onis_particular_shipment_lifeChanged();
             }
@@ -1507,7 +1507,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_delivery_to_KrasnoyarskChanging(value);
                 this.ReportPropertyChanging("is_delivery_to_Krasnoyarsk");
-                this._is_delivery_to_Krasnoyarsk = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_delivery_to_Krasnoyarsk = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_delivery_to_Krasnoyarsk");
                 this.Onis_delivery_to_KrasnoyarskChanged();
             }
@@ -1524,7 +1524,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onreg_goods_bypassChanging(value);
                 this.ReportPropertyChanging("reg_goods_bypass");
-                this._reg_goods_bypass = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._reg_goods_bypass = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("reg_goods_bypass");
                 this.Onreg_goods_bypassChanged();
             }
@@ -1541,7 +1541,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpercentage_overstatement_supplierChanging(value);
                 this.ReportPropertyChanging("percentage_overstatement_supplier");
-                this._percentage_overstatement_supplier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._percentage_overstatement_supplier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("percentage_overstatement_supplier");
                 this.Onpercentage_overstatement_supplierChanged();
             }
@@ -1558,7 +1558,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_direct_contractChanging(value);
                 this.ReportPropertyChanging("is_direct_contract");
-                this._is_direct_contract = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_direct_contract = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_direct_contract");
                 this.Onis_direct_contractChanged();
             }
@@ -1575,7 +1575,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_deduct_tax_from_premiumChanging(value);
                 this.ReportPropertyChanging("is_deduct_tax_from_premium");
-                this._is_deduct_tax_from_premium = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_deduct_tax_from_premium = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_deduct_tax_from_premium");
                 this.Onis_deduct_tax_from_premiumChanged();
             }
@@ -1592,7 +1592,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onregion_division_idChanging(value);
                 this.ReportPropertyChanging("region_division_id");
-                this._region_division_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._region_division_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("region_division_id");
                 this.Onregion_division_idChanged();
             }
@@ -1609,7 +1609,7 @@ namespace SELTEVIA.Data {
             set {
                 this.OnnoteChanging(value);
                 this.ReportPropertyChanging("note");
-                this._note = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._note = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("note");
                 this.OnnoteChanged();
             }
@@ -1626,7 +1626,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_not_letoff_without_moneyChanging(value);
                 this.ReportPropertyChanging("is_not_letoff_without_money");
-                this._is_not_letoff_without_money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_not_letoff_without_money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_not_letoff_without_money");
                 this.Onis_not_letoff_without_moneyChanged();
             }
@@ -1643,7 +1643,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpercent_jnvlsChanging(value);
                 this.ReportPropertyChanging("percent_jnvls");
-                this._percent_jnvls = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._percent_jnvls = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("percent_jnvls");
                 this.Onpercent_jnvlsChanged();
             }
@@ -1660,7 +1660,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpercent_nou_jnvlsChanging(value);
                 this.ReportPropertyChanging("percent_nou_jnvls");
-                this._percent_nou_jnvls = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._percent_nou_jnvls = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("percent_nou_jnvls");
                 this.Onpercent_nou_jnvlsChanged();
             }
@@ -1677,7 +1677,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpercent_official_discountChanging(value);
                 this.ReportPropertyChanging("percent_official_discount");
-                this._percent_official_discount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._percent_official_discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("percent_official_discount");
                 this.Onpercent_official_discountChanged();
             }
@@ -1694,7 +1694,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_ban_shipment_jnvlsChanging(value);
                 this.ReportPropertyChanging("is_ban_shipment_jnvls");
-                this._is_ban_shipment_jnvls = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_ban_shipment_jnvls = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_ban_shipment_jnvls");
                 this.Onis_ban_shipment_jnvlsChanged();
             }
@@ -1711,7 +1711,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_payment_banChanging(value);
                 this.ReportPropertyChanging("is_payment_ban");
-                this._is_payment_ban = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_payment_ban = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_payment_ban");
                 this.Onis_payment_banChanged();
             }
@@ -1728,7 +1728,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onaddress_noteChanging(value);
                 this.ReportPropertyChanging("address_note");
-                this._address_note = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._address_note = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("address_note");
                 this.Onaddress_noteChanged();
             }
@@ -1745,7 +1745,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onaddress_homeChanging(value);
                 this.ReportPropertyChanging("address_home");
-                this._address_home = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._address_home = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("address_home");
                 this.Onaddress_homeChanged();
             }
@@ -1762,7 +1762,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onaddress_corpsChanging(value);
                 this.ReportPropertyChanging("address_corps");
-                this._address_corps = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._address_corps = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("address_corps");
                 this.Onaddress_corpsChanged();
             }
@@ -1779,7 +1779,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onaddress_indexChanging(value);
                 this.ReportPropertyChanging("address_index");
-                this._address_index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._address_index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("address_index");
                 this.Onaddress_indexChanged();
             }
@@ -1796,7 +1796,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Ondelay_payment_daysChanging(value);
                 this.ReportPropertyChanging("delay_payment_days");
-                this._delay_payment_days = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._delay_payment_days = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("delay_payment_days");
                 this.Ondelay_payment_daysChanged();
             }
@@ -1813,7 +1813,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_price_neededChanging(value);
                 this.ReportPropertyChanging("is_price_needed");
-                this._is_price_needed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_price_needed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_price_needed");
                 this.Onis_price_neededChanged();
             }
@@ -1830,7 +1830,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_not_consider_leaving_in_regionChanging(value);
                 this.ReportPropertyChanging("is_not_consider_leaving_in_region");
-                this._is_not_consider_leaving_in_region = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_not_consider_leaving_in_region = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_not_consider_leaving_in_region");
                 this.Onis_not_consider_leaving_in_regionChanged();
             }
@@ -1847,7 +1847,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_factures_without_limitChanging(value);
                 this.ReportPropertyChanging("is_factures_without_limit");
-                this._is_factures_without_limit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_factures_without_limit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_factures_without_limit");
                 this.Onis_factures_without_limitChanged();
             }
@@ -1864,7 +1864,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_consignment_contract_concludedChanging(value);
                 this.ReportPropertyChanging("is_consignment_contract_concluded");
-                this._is_consignment_contract_concluded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_consignment_contract_concluded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_consignment_contract_concluded");
                 this.Onis_consignment_contract_concludedChanged();
             }
@@ -1881,7 +1881,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_reserve_goods_demandChanging(value);
                 this.ReportPropertyChanging("is_reserve_goods_demand");
-                this._is_reserve_goods_demand = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_reserve_goods_demand = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_reserve_goods_demand");
                 this.Onis_reserve_goods_demandChanged();
             }
@@ -1898,7 +1898,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_facture_in_separate_assemblyChanging(value);
                 this.ReportPropertyChanging("is_facture_in_separate_assembly");
-                this._is_facture_in_separate_assembly = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_facture_in_separate_assembly = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_facture_in_separate_assembly");
                 this.Onis_facture_in_separate_assemblyChanged();
             }
@@ -1915,7 +1915,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onaddress_streetChanging(value);
                 this.ReportPropertyChanging("address_street");
-                this._address_street = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._address_street = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("address_street");
                 this.Onaddress_streetChanged();
             }
@@ -1932,7 +1932,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_client_is_sellerChanging(value);
                 this.ReportPropertyChanging("is_client_is_seller");
-                this._is_client_is_seller = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_client_is_seller = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_client_is_seller");
                 this.Onis_client_is_sellerChanged();
             }
@@ -1949,7 +1949,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_client_is_postChanging(value);
                 this.ReportPropertyChanging("is_client_is_post");
-                this._is_client_is_post = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_client_is_post = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_client_is_post");
                 this.Onis_client_is_postChanged();
             }
@@ -1966,7 +1966,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_facture_into_orderChanging(value);
                 this.ReportPropertyChanging("is_facture_into_order");
-                this._is_facture_into_order = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_facture_into_order = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_facture_into_order");
                 this.Onis_facture_into_orderChanged();
             }
@@ -1980,14 +1980,14 @@ namespace SELTEVIA.Data {
             get {
                 // The getter passes the stored array through StructuralObject.GetValidValue rather
                 // than returning the field directly, unlike every other property in this class.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._timestamp);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._timestamp);
             }
             set {
                 this.OntimestampChanging(value);
                 this.ReportPropertyChanging("timestamp");
                 // The byte array is nullable here, like the strings, so a null timestamp is
                 // accepted.
-                this._timestamp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._timestamp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("timestamp");
                 this.OntimestampChanged();
             }
@@ -2004,7 +2004,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncustomer_guidChanging(value);
                 this.ReportPropertyChanging("customer_guid");
-                this._customer_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._customer_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("customer_guid");
                 this.Oncustomer_guidChanged();
             }
@@ -2021,7 +2021,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_client_is_buyerChanging(value);
                 this.ReportPropertyChanging("is_client_is_buyer");
-                this._is_client_is_buyer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_client_is_buyer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_client_is_buyer");
                 this.Onis_client_is_buyerChanged();
             }
@@ -2038,7 +2038,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_lockedChanging(value);
                 this.ReportPropertyChanging("is_locked");
-                this._is_locked = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_locked = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_locked");
                 this.Onis_lockedChanged();
             }
@@ -2055,7 +2055,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onschema_shipmentChanging(value);
                 this.ReportPropertyChanging("schema_shipment");
-                this._schema_shipment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._schema_shipment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("schema_shipment");
                 this.Onschema_shipmentChanged();
             }
@@ -2072,7 +2072,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onschema_shipment_valueChanging(value);
                 this.ReportPropertyChanging("schema_shipment_value");
-                this._schema_shipment_value = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._schema_shipment_value = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("schema_shipment_value");
                 this.Onschema_shipment_valueChanged();
             }
@@ -2089,7 +2089,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpricelist_name_guidChanging(value);
                 this.ReportPropertyChanging("pricelist_name_guid");
-                this._pricelist_name_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._pricelist_name_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("pricelist_name_guid");
                 this.Onpricelist_name_guidChanged();
             }
@@ -2106,7 +2106,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onbl_pricelist_percentChanging(value);
                 this.ReportPropertyChanging("bl_pricelist_percent");
-                this._bl_pricelist_percent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._bl_pricelist_percent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("bl_pricelist_percent");
                 this.Onbl_pricelist_percentChanged();
             }
@@ -2123,7 +2123,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_control_series_in_packageChanging(value);
                 this.ReportPropertyChanging("is_control_series_in_package");
-                this._is_control_series_in_package = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_control_series_in_package = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_control_series_in_package");
                 this.Onis_control_series_in_packageChanged();
             }
@@ -2140,7 +2140,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_print_rack_cardsChanging(value);
                 this.ReportPropertyChanging("is_print_rack_cards");
-                this._is_print_rack_cards = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_print_rack_cards = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_print_rack_cards");
                 this.Onis_print_rack_cardsChanged();
             }
@@ -2157,7 +2157,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_not_separate_vatChanging(value);
                 this.ReportPropertyChanging("is_not_separate_vat");
-                this._is_not_separate_vat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_not_separate_vat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_not_separate_vat");
                 this.Onis_not_separate_vatChanged();
             }
@@ -2174,7 +2174,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_priority_unitChanging(value);
                 this.ReportPropertyChanging("is_priority_unit");
-                this._is_priority_unit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_priority_unit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_priority_unit");
                 this.Onis_priority_unitChanged();
             }
@@ -2191,7 +2191,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_constant_bn_allowedChanging(value);
                 this.ReportPropertyChanging("is_constant_bn_allowed");
-                this._is_constant_bn_allowed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_constant_bn_allowed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_constant_bn_allowed");
                 this.Onis_constant_bn_allowedChanged();
             }
@@ -2208,7 +2208,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_print_pricelistChanging(value);
                 this.ReportPropertyChanging("is_print_pricelist");
-                this._is_print_pricelist = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_print_pricelist = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_print_pricelist");
                 this.Onis_print_pricelistChanged();
             }
@@ -2225,7 +2225,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onprinted_pricelist_type_hdbkChanging(value);
                 this.ReportPropertyChanging("printed_pricelist_type_hdbk");
-                this._printed_pricelist_type_hdbk = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._printed_pricelist_type_hdbk = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("printed_pricelist_type_hdbk");
                 this.Onprinted_pricelist_type_hdbkChanged();
             }
@@ -2242,7 +2242,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onsales_manager_guidChanging(value);
                 this.ReportPropertyChanging("sales_manager_guid");
-                this._sales_manager_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._sales_manager_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("sales_manager_guid");
                 this.Onsales_manager_guidChanged();
             }
@@ -2259,7 +2259,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onrow_level_group_guidChanging(value);
                 this.ReportPropertyChanging("row_level_group_guid");
-                this._row_level_group_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._row_level_group_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("row_level_group_guid");
                 this.Onrow_level_group_guidChanged();
             }
@@ -2276,7 +2276,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpurchase_manager_guidChanging(value);
                 this.ReportPropertyChanging("purchase_manager_guid");
-                this._purchase_manager_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._purchase_manager_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("purchase_manager_guid");
                 this.Onpurchase_manager_guidChanged();
             }
@@ -2293,7 +2293,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onlife_processChanging(value);
                 this.ReportPropertyChanging("life_process");
-                this._life_process = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._life_process = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("life_process");
                 this.Onlife_processChanged();
             }
@@ -2310,7 +2310,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_separate_assemblyChanging(value);
                 this.ReportPropertyChanging("is_separate_assembly");
-                this._is_separate_assembly = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_separate_assembly = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_separate_assembly");
                 this.Onis_separate_assemblyChanged();
             }
@@ -2327,7 +2327,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onregion_division_guidChanging(value);
                 this.ReportPropertyChanging("region_division_guid");
-                this._region_division_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._region_division_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("region_division_guid");
                 this.Onregion_division_guidChanged();
             }
@@ -2344,7 +2344,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncombined_delivery_guidChanging(value);
                 this.ReportPropertyChanging("combined_delivery_guid");
-                this._combined_delivery_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._combined_delivery_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("combined_delivery_guid");
                 this.Oncombined_delivery_guidChanged();
             }
@@ -2361,7 +2361,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpayer_guidChanging(value);
                 this.ReportPropertyChanging("payer_guid");
-                this._payer_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._payer_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("payer_guid");
                 this.Onpayer_guidChanged();
             }
@@ -2378,7 +2378,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncustomer_bank_schet_guidChanging(value);
                 this.ReportPropertyChanging("customer_bank_schet_guid");
-                this._customer_bank_schet_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._customer_bank_schet_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("customer_bank_schet_guid");
                 this.Oncustomer_bank_schet_guidChanged();
             }
@@ -2395,7 +2395,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncurrent_license_guidChanging(value);
                 this.ReportPropertyChanging("current_license_guid");
-                this._current_license_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._current_license_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("current_license_guid");
                 this.Oncurrent_license_guidChanged();
             }
@@ -2412,7 +2412,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onprimary_company_guidChanging(value);
                 this.ReportPropertyChanging("primary_company_guid");
-                this._primary_company_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._primary_company_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("primary_company_guid");
                 this.Onprimary_company_guidChanged();
             }
@@ -2429,7 +2429,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpharmacy_network_hdbk_guidChanging(value);
                 this.ReportPropertyChanging("pharmacy_network_hdbk_guid");
-                this._pharmacy_network_hdbk_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._pharmacy_network_hdbk_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("pharmacy_network_hdbk_guid");
                 this.Onpharmacy_network_hdbk_guidChanged();
             }
@@ -2446,7 +2446,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onelec_format_idChanging(value);
                 this.ReportPropertyChanging("elec_format_id");
-                this._elec_format_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._elec_format_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("elec_format_id");
                 this.Onelec_format_idChanged();
             }
@@ -2463,7 +2463,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onmain_sez_codeChanging(value);
                 this.ReportPropertyChanging("main_sez_code");
-                this._main_sez_code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._main_sez_code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("main_sez_code");
                 this.Onmain_sez_codeChanged();
             }
@@ -2480,7 +2480,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onattribute_codeChanging(value);
                 this.ReportPropertyChanging("attribute_code");
-                this._attribute_code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._attribute_code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("attribute_code");
                 this.Onattribute_codeChanged();
             }
@@ -2497,7 +2497,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_deadChanging(value);
                 this.ReportPropertyChanging("is_dead");
-                this._is_dead = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_dead = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_dead");
                 this.Onis_deadChanged();
             }
@@ -2514,7 +2514,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onprotocol_type_guidChanging(value);
                 this.ReportPropertyChanging("protocol_type_guid");
-                this._protocol_type_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._protocol_type_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("protocol_type_guid");
                 this.Onprotocol_type_guidChanged();
             }
@@ -2531,7 +2531,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onwarrant_hdbk_guidChanging(value);
                 this.ReportPropertyChanging("warrant_hdbk_guid");
-                this._warrant_hdbk_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._warrant_hdbk_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("warrant_hdbk_guid");
                 this.Onwarrant_hdbk_guidChanged();
             }
@@ -2548,7 +2548,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncity_idChanging(value);
                 this.ReportPropertyChanging("city_id");
-                this._city_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._city_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("city_id");
                 this.Oncity_idChanged();
             }
@@ -2565,7 +2565,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onregion_idChanging(value);
                 this.ReportPropertyChanging("region_id");
-                this._region_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._region_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("region_id");
                 this.Onregion_idChanged();
             }
@@ -2582,7 +2582,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onrayon_idChanging(value);
                 this.ReportPropertyChanging("rayon_id");
-                this._rayon_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._rayon_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("rayon_id");
                 this.Onrayon_idChanged();
             }
@@ -2599,7 +2599,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_trustyChanging(value);
                 this.ReportPropertyChanging("is_trusty");
-                this._is_trusty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_trusty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_trusty");
                 this.Onis_trustyChanged();
             }
@@ -2616,7 +2616,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onprotocol_jnvls_margin_percentChanging(value);
                 this.ReportPropertyChanging("protocol_jnvls_margin_percent");
-                this._protocol_jnvls_margin_percent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._protocol_jnvls_margin_percent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("protocol_jnvls_margin_percent");
                 this.Onprotocol_jnvls_margin_percentChanged();
             }
@@ -2633,7 +2633,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onprotocol_not_jnvls_margin_percentChanging(value);
                 this.ReportPropertyChanging("protocol_not_jnvls_margin_percent");
-                this._protocol_not_jnvls_margin_percent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._protocol_not_jnvls_margin_percent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("protocol_not_jnvls_margin_percent");
                 this.Onprotocol_not_jnvls_margin_percentChanged();
             }
@@ -2650,7 +2650,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onnas_punkt_idChanging(value);
                 this.ReportPropertyChanging("nas_punkt_id");
-                this._nas_punkt_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._nas_punkt_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("nas_punkt_id");
                 this.Onnas_punkt_idChanged();
             }
@@ -2667,7 +2667,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onlife_process_hdbk_guidChanging(value);
                 this.ReportPropertyChanging("life_process_hdbk_guid");
-                this._life_process_hdbk_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._life_process_hdbk_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("life_process_hdbk_guid");
                 this.Onlife_process_hdbk_guidChanged();
             }
@@ -2684,7 +2684,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_participate_in_synchronization_bcChanging(value);
                 this.ReportPropertyChanging("is_participate_in_synchronization_bc");
-                this._is_participate_in_synchronization_bc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_participate_in_synchronization_bc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_participate_in_synchronization_bc");
                 this.Onis_participate_in_synchronization_bcChanged();
             }
@@ -2701,7 +2701,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onbonus_guidChanging(value);
                 this.ReportPropertyChanging("bonus_guid");
-                this._bonus_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._bonus_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("bonus_guid");
                 this.Onbonus_guidChanged();
             }
@@ -2718,7 +2718,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_primary_clientChanging(value);
                 this.ReportPropertyChanging("is_primary_client");
-                this._is_primary_client = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_primary_client = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_primary_client");
                 this.Onis_primary_clientChanged();
             }
@@ -2735,7 +2735,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Ontransport_cost_type_hdbk_guidChanging(value);
                 this.ReportPropertyChanging("transport_cost_type_hdbk_guid");
-                this._transport_cost_type_hdbk_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._transport_cost_type_hdbk_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("transport_cost_type_hdbk_guid");
                 this.Ontransport_cost_type_hdbk_guidChanged();
             }
@@ -2752,7 +2752,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_arbitrationChanging(value);
                 this.ReportPropertyChanging("is_arbitration");
-                this._is_arbitration = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_arbitration = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_arbitration");
                 this.Onis_arbitrationChanged();
             }
@@ -2769,7 +2769,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onpersonal_accountChanging(value);
                 this.ReportPropertyChanging("personal_account");
-                this._personal_account = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._personal_account = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("personal_account");
                 this.Onpersonal_accountChanged();
             }
@@ -2786,7 +2786,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Ondelivery_period_days2Changing(value);
                 this.ReportPropertyChanging("delivery_period_days2");
-                this._delivery_period_days2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._delivery_period_days2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("delivery_period_days2");
                 this.Ondelivery_period_days2Changed();
             }
@@ -2803,7 +2803,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Ondelivery_method2Changing(value);
                 this.ReportPropertyChanging("delivery_method2");
-                this._delivery_method2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._delivery_method2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("delivery_method2");
                 this.Ondelivery_method2Changed();
             }
@@ -2820,7 +2820,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_stored_recipes_shipment_bannedChanging(value);
                 this.ReportPropertyChanging("is_stored_recipes_shipment_banned");
-                this._is_stored_recipes_shipment_banned = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_stored_recipes_shipment_banned = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_stored_recipes_shipment_banned");
                 this.Onis_stored_recipes_shipment_bannedChanged();
             }
@@ -2837,7 +2837,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onprotocols_jv_qtyChanging(value);
                 this.ReportPropertyChanging("protocols_jv_qty");
-                this._protocols_jv_qty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._protocols_jv_qty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("protocols_jv_qty");
                 this.Onprotocols_jv_qtyChanged();
             }
@@ -2854,7 +2854,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncredit_note_profitabilityChanging(value);
                 this.ReportPropertyChanging("credit_note_profitability");
-                this._credit_note_profitability = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._credit_note_profitability = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("credit_note_profitability");
                 this.Oncredit_note_profitabilityChanged();
             }
@@ -2871,7 +2871,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncredit_note_profitability_daysChanging(value);
                 this.ReportPropertyChanging("credit_note_profitability_days");
-                this._credit_note_profitability_days = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._credit_note_profitability_days = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("credit_note_profitability_days");
                 this.Oncredit_note_profitability_daysChanged();
             }
@@ -2888,7 +2888,7 @@ namespace SELTEVIA.Data {
             set {
                 this.OnEOS_send_updatesChanging(value);
                 this.ReportPropertyChanging("EOS_send_updates");
-                this._EOS_send_updates = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._EOS_send_updates = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EOS_send_updates");
                 this.OnEOS_send_updatesChanged();
             }
@@ -2905,7 +2905,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncredit_note_profitability_days_nottochChanging(value);
                 this.ReportPropertyChanging("credit_note_profitability_days_nottoch");
-                this._credit_note_profitability_days_nottoch = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._credit_note_profitability_days_nottoch = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("credit_note_profitability_days_nottoch");
                 this.Oncredit_note_profitability_days_nottochChanged();
             }
@@ -2922,7 +2922,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onnew_route_hdbk_guidChanging(value);
                 this.ReportPropertyChanging("new_route_hdbk_guid");
-                this._new_route_hdbk_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._new_route_hdbk_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("new_route_hdbk_guid");
                 this.Onnew_route_hdbk_guidChanged();
             }
@@ -2939,7 +2939,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onprint_contractChanging(value);
                 this.ReportPropertyChanging("print_contract");
-                this._print_contract = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._print_contract = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("print_contract");
                 this.Onprint_contractChanged();
             }
@@ -2956,7 +2956,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onprint_specificationsChanging(value);
                 this.ReportPropertyChanging("print_specifications");
-                this._print_specifications = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._print_specifications = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("print_specifications");
                 this.Onprint_specificationsChanged();
             }
@@ -2973,7 +2973,7 @@ namespace SELTEVIA.Data {
             set {
                 this.OnregionChanging(value);
                 this.ReportPropertyChanging("region");
-                this._region = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._region = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("region");
                 this.OnregionChanged();
             }
@@ -2990,7 +2990,7 @@ namespace SELTEVIA.Data {
             set {
                 this.OnrecipientChanging(value);
                 this.ReportPropertyChanging("recipient");
-                this._recipient = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._recipient = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("recipient");
                 this.OnrecipientChanged();
             }
@@ -3007,7 +3007,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onholding_hdbk_guidChanging(value);
                 this.ReportPropertyChanging("holding_hdbk_guid");
-                this._holding_hdbk_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._holding_hdbk_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("holding_hdbk_guid");
                 this.Onholding_hdbk_guidChanged();
             }
@@ -3024,7 +3024,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Ondelivery_tariffChanging(value);
                 this.ReportPropertyChanging("delivery_tariff");
-                this._delivery_tariff = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._delivery_tariff = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("delivery_tariff");
                 this.Ondelivery_tariffChanged();
             }
@@ -3041,7 +3041,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncredit_note_profitability_not_lifeChanging(value);
                 this.ReportPropertyChanging("credit_note_profitability_not_life");
-                this._credit_note_profitability_not_life = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._credit_note_profitability_not_life = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("credit_note_profitability_not_life");
                 this.Oncredit_note_profitability_not_lifeChanged();
             }
@@ -3058,7 +3058,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_consolidated_billChanging(value);
                 this.ReportPropertyChanging("is_consolidated_bill");
-                this._is_consolidated_bill = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_consolidated_bill = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_consolidated_bill");
                 this.Onis_consolidated_billChanged();
             }
@@ -3075,7 +3075,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_ban_price_list_changesChanging(value);
                 this.ReportPropertyChanging("is_ban_price_list_changes");
-                this._is_ban_price_list_changes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_ban_price_list_changes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_ban_price_list_changes");
                 this.Onis_ban_price_list_changesChanged();
             }
@@ -3092,7 +3092,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onofficial_discount_jvChanging(value);
                 this.ReportPropertyChanging("official_discount_jv");
-                this._official_discount_jv = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._official_discount_jv = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("official_discount_jv");
                 this.Onofficial_discount_jvChanged();
             }
@@ -3109,7 +3109,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onis_can_edit_differencesChanging(value);
                 this.ReportPropertyChanging("is_can_edit_differences");
-                this._is_can_edit_differences = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._is_can_edit_differences = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("is_can_edit_differences");
                 this.Onis_can_edit_differencesChanged();
             }
@@ -3126,7 +3126,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onwarehouse_hdbk_guidChanging(value);
                 this.ReportPropertyChanging("warehouse_hdbk_guid");
-                this._warehouse_hdbk_guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._warehouse_hdbk_guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("warehouse_hdbk_guid");
                 this.Onwarehouse_hdbk_guidChanged();
             }
@@ -3143,7 +3143,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onway_bill_report_idChanging(value);
                 this.ReportPropertyChanging("way_bill_report_id");
-                this._way_bill_report_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._way_bill_report_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("way_bill_report_id");
                 this.Onway_bill_report_idChanged();
             }
@@ -3160,7 +3160,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onorder_limit_coefficientChanging(value);
                 this.ReportPropertyChanging("order_limit_coefficient");
-                this._order_limit_coefficient = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._order_limit_coefficient = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("order_limit_coefficient");
                 this.Onorder_limit_coefficientChanged();
             }
@@ -3177,7 +3177,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Oncreditnote_personChanging(value);
                 this.ReportPropertyChanging("creditnote_person");
-                this._creditnote_person = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._creditnote_person = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("creditnote_person");
                 this.Oncreditnote_personChanged();
             }

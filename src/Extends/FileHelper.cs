@@ -22,7 +22,7 @@ namespace SELTEVIA.Extends
         /// logged, the record is deleted and nothing is thrown.
         /// </summary>
         public static void RequestToFile<TRequest, TData> (
-            TRequest request,
+            this TRequest request,
             Func<TRequest, TData> dataF,
             Guid fileGuid,
             DateTime clientTime)
@@ -248,7 +248,7 @@ namespace SELTEVIA.Extends
         /// it is finished and the zip exists; fileGuid is left as the guid of a pending record, or
         /// Guid.Empty when there is none or it was dropped.
         /// </summary>
-        public static bool FileIsReady<TRequest> (TRequest request, DateTime clientTime, string fileType, out Guid fileGuid)
+        public static bool FileIsReady<TRequest> (this TRequest request, DateTime clientTime, string fileType, out Guid fileGuid)
             where TRequest : IAuthorization
         {
             fileGuid = Guid.Empty;

@@ -18,7 +18,7 @@ namespace SELTEVIA.Extends
 
         private static string GetConnectioString(SelteviaEntity regionEntity)
         {
-            var s = regionEntity.Connection as System.Data.EntityClient.EntityConnection;
+            var s = regionEntity.Connection as System.Data.Entity.Core.EntityClient.EntityConnection;
             return ((s.StoreConnection as SqlConnection).ConnectionString);
         }
 
