@@ -193,7 +193,7 @@ class Session(TcpClient client, string pgHost)
         }
         else
         {
-            var args = string.Join(", ", values.Select(v => $"{v.Name.TrimStart('@')} => @p_{v.Name.TrimStart('@')}"));
+            var args = string.Join(", ", values.Select(v => $"\"{v.Name.TrimStart('@')}\" => @p_{v.Name.TrimStart('@')}"));
             Execute($"SELECT * FROM {Translate.Name(name)}({args})", values, w, 0xFF, procedure: true);
         }
         w.Byte(0x79);
@@ -246,7 +246,7 @@ class Session(TcpClient client, string pgHost)
     {
         using var command = new NpgsqlCommand(sql, db);
         foreach (var (name, value, type) in values)
-            command.Parameters.Add(new NpgsqlParameter("p_" + name.TrimStart('@'), type) { Value = value ?? DBNull.Value });
+            command.Parameters.Add(new NpgsqlParameter("p_" + name.TrimStart('@'), value == null ? NpgsqlDbType.Unknown : type) { Value = value ?? DBNull.Value });
         try
         {
             using var reader = command.ExecuteReader();
