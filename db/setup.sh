@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts PostgreSQL (the SQL Server stand-in's backend) and creates the service's databases anew:
-# role seltevia, EnquirySystem and one database per warehouse, their tables, procedures and sample data.
+# role seltevia, EnquirySystem and one database per warehouse, their tables, procedures and sample
+# data; the folder of the files that the service and generate_client_price write.
 set -euo pipefail
 cd "$(dirname "$0")"
 service postgresql start >/dev/null
@@ -14,3 +15,9 @@ done
 for f in EnquirySystem.tables.sql EnquirySystem.sql EnquirySystem.data.sql; do
   sql -d EnquirySystem -c "SET ROLE seltevia" -f "$f"
 done
+for name in Novosibirsk Tyumen Krasnoyarsk Irkutsk; do
+  sql -d "$name" -c "SET ROLE seltevia" -f Warehouse.tables.sql -f Warehouse.data.sql
+done
+sql -d Novosibirsk -c "SET ROLE seltevia" -f Novosibirsk.sql -f Novosibirsk.data.sql
+sql -d Novosibirsk -f Novosibirsk.price.sql
+mkdir -p /tmp/seltevia/files && chmod 1777 /tmp/seltevia/files

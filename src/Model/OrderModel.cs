@@ -143,17 +143,17 @@ namespace SELTEVIA.Model
 				throw ex;
 			}
 
+			// Соединение открыто до конца транзакции: Mono не подтверждает её, если соединение закрыто внутри (mono/mono#16440)
+			using (var context = EntityHelper.Entity( client, request.UserName ))
 			using ( var transactionScope = new TransactionScope() )
 			{
-				using (var context = EntityHelper.Entity( client, request.UserName ))
-				{
-					orderId = CreateOrder ( context, dateCompletion, deliveryClient.client_id, priceId, comment, request.UserName);
-					OrderAddProduct ( context, orderId, request.Request.Order.ProductList, request.UserName );
+				context.Connection.Open();
+				orderId = CreateOrder ( context, dateCompletion, deliveryClient.client_id, priceId, comment, request.UserName);
+				OrderAddProduct ( context, orderId, request.Request.Order.ProductList, request.UserName );
 
-					if ( isSendOrderRefusal )
-					{
-						deniedProductList = OrderAutoReservation ( context, orderId, request.UserName, sendPriceDivergence );
-					}
+				if ( isSendOrderRefusal )
+				{
+					deniedProductList = OrderAutoReservation ( context, orderId, request.UserName, sendPriceDivergence );
 				}
 
 				transactionScope.Complete();
