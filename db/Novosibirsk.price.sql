@@ -5,7 +5,7 @@ CREATE EXTENSION IF NOT EXISTS plpython3u;
 
 CREATE FUNCTION dbo.generate_client_price(client_code numeric, "outPath" text, "archivePath" text)
 RETURNS void LANGUAGE plpython3u AS $$
-import datetime, json, zipfile
+import datetime, json, os, zipfile
 rows = plpy.execute("SELECT product_id, price, quantity, expiry, multiplication_factor FROM dbo.stock WHERE quantity > 0 ORDER BY product_id")
 price = {"Price": [{"ProductId": r["product_id"], "WholesalePrice": float(r["price"]), "Remainder": r["quantity"],
                     "Expiry": r["expiry"], "MultiplicationFactor": r["multiplication_factor"]} for r in rows],
@@ -15,4 +15,5 @@ with open(out_path, "w", encoding="utf-8") as f:
     json.dump(price, f, ensure_ascii=False)
 with zipfile.ZipFile(archive_path, "w", zipfile.ZIP_DEFLATED) as z:
     z.write(out_path, "Response.json")
+os.chmod(archive_path, 0o644)
 $$;

@@ -224,7 +224,9 @@ class Session(TcpClient client, string pgHost)
                     w.EnvChange((byte)(request == 7 ? 9 : 10), [0], descriptor);
                     break;
                 default:
-                    throw new InvalidDataException($"transaction request {request}");
+                    w.Error(8501, $"Transaction request {request} (distributed transactions) is not supported");
+                    w.Done(0xFD, 0x0002, 0);
+                    return;
             }
             w.Done(0xFD, 0, 0);
         }

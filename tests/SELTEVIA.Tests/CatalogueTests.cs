@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
-using Ionic.Zip;
 using SELTEVIA.Classes;
 using SELTEVIA.Extends;
 using Xunit;
@@ -32,20 +30,6 @@ namespace SELTEVIA.Tests
             return new SELTEVIA().GetAction(Body("{" + user + ",\"Request\":{\"GetAction\":{\"Time\":\"" + time + "\"}}}"));
         }
 
-        private static string ZipOf(Link link)
-        {
-            return Path.Combine(ConfigureHelper.PathFromFile, link.Url.Substring(ConfigureHelper.UrlFromFile.Length));
-        }
-
-        private static string ResponseJson(Link link)
-        {
-            using (var zip = ZipFile.Read(ZipOf(link)))
-            using (var reader = new StreamReader(zip["Response.json"].OpenReader()))
-            {
-                return reader.ReadToEnd();
-            }
-        }
-
         [Fact]
         public void GetProductAnswersInlineOrWithAFileBuiltInTheBackground()
         {
@@ -59,13 +43,7 @@ namespace SELTEVIA.Tests
             Assert.Null(first.Product);
             Assert.Equal(FileStatus.Wait, first.Link.Status);
 
-            var link = first.Link;
-            for (var i = 0; i < 50 && link.Status != FileStatus.Ready; i++)
-            {
-                Thread.Sleep(200);
-                link = GetProduct(time).Response.Link;
-            }
-            Assert.Equal(FileStatus.Ready, link.Status);
+            var link = Ready(() => GetProduct(time).Response.Link);
             Assert.Equal(first.Link.Url, link.Url);
             Assert.Contains("\"Name\":\"Товар 63\"", ResponseJson(link));
         }

@@ -1,8 +1,13 @@
+using System;
 using System.Configuration;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.SqlClient;
 using System.IO;
 using System.Text;
+using System.Threading;
+using Ionic.Zip;
+using SELTEVIA.Classes;
+using SELTEVIA.Extends;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -17,6 +22,35 @@ namespace SELTEVIA.Tests
         public static Stream Body(string json)
         {
             return new MemoryStream(Encoding.UTF8.GetBytes(json));
+        }
+
+        /// <summary>
+        /// Повторяет запрос, пока ссылка на файл не станет готовой (не дольше 10 секунд)
+        /// </summary>
+        public static Link Ready(Func<Link> call)
+        {
+            var link = call();
+            for (var i = 0; i < 50 && link.Status != FileStatus.Ready; i++)
+            {
+                Thread.Sleep(200);
+                link = call();
+            }
+            Assert.Equal(FileStatus.Ready, link.Status);
+            return link;
+        }
+
+        public static string ZipOf(Link link)
+        {
+            return Path.Combine(ConfigureHelper.PathFromFile, link.Url.Substring(ConfigureHelper.UrlFromFile.Length));
+        }
+
+        public static string ResponseJson(Link link)
+        {
+            using (var zip = ZipFile.Read(ZipOf(link)))
+            using (var reader = new StreamReader(zip["Response.json"].OpenReader()))
+            {
+                return reader.ReadToEnd();
+            }
         }
 
         public static object ScalarIn(string connectionName, string sql, params object[] values)
