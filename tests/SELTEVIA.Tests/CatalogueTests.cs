@@ -10,16 +10,6 @@ namespace SELTEVIA.Tests
 {
     public class CatalogueTests
     {
-        private const string Apteka1 = "\"UserName\":\"apteka1\",\"Password\":\"secret1\"";
-
-        /// <summary>
-        /// Время клиента, которого ещё не было: по нему не найдётся прежний файл
-        /// </summary>
-        private static string NewTime()
-        {
-            return Rfc3339DateTime.ToString(new DateTime(2025, 1, 1).AddSeconds(new Random().Next(1, 300 * 24 * 3600)));
-        }
-
         private static ServerResponse<ProductResult> GetProduct(string time)
         {
             return new SELTEVIA().GetProduct(Body("{" + Apteka1 + ",\"Request\":{\"GetProduct\":{\"Time\":\"" + time + "\"}}}"));

@@ -19,9 +19,19 @@ namespace SELTEVIA.Tests
     /// </summary>
     public static class Db
     {
+        public const string Apteka1 = "\"UserName\":\"apteka1\",\"Password\":\"secret1\"";
+
         public static Stream Body(string json)
         {
             return new MemoryStream(Encoding.UTF8.GetBytes(json));
+        }
+
+        /// <summary>
+        /// Время клиента, которого ещё не было: по нему не найдётся прежний файл
+        /// </summary>
+        public static string NewTime()
+        {
+            return Rfc3339DateTime.ToString(new DateTime(2025, 1, 1).AddSeconds(new Random().Next(1, 300 * 24 * 3600)));
         }
 
         /// <summary>

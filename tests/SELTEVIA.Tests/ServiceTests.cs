@@ -7,8 +7,6 @@ namespace SELTEVIA.Tests
 {
     public class ServiceTests
     {
-        private const string Apteka1 = "\"UserName\":\"apteka1\",\"Password\":\"secret1\"";
-
         [Fact]
         public void AuthorizationWithEmptyUserNameIsInvalidCredentials()
         {

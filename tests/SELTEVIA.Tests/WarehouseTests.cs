@@ -9,7 +9,6 @@ namespace SELTEVIA.Tests
 {
     public class WarehouseTests
     {
-        private const string Apteka1 = "\"UserName\":\"apteka1\",\"Password\":\"secret1\"";
         private const string Novosibirsk = "SelteviaEntitiesNovosibirsk";
 
         private static ServerResponse<OrderResult> SendOrder(string user, string deliveryClient, string comment, string products)
@@ -87,7 +86,7 @@ namespace SELTEVIA.Tests
         [Fact]
         public void GetBillBuildsTheInvoicesGroupedPerOrder()
         {
-            var time = Rfc3339DateTime.ToString(DateTime.Now.AddDays(-new Random().Next(300, 600)).Date);
+            var time = NewTime();
             var request = "{" + Apteka1 + ",\"Request\":{\"GetBill\":{\"Time\":\"" + time + "\"}}}";
 
             var first = new SELTEVIA().GetBill(Body(request)).Response.Link;
@@ -104,7 +103,7 @@ namespace SELTEVIA.Tests
         [Fact]
         public void GetPriceBuildsTheClientsPriceList()
         {
-            var time = Rfc3339DateTime.ToString(DateTime.Now.AddDays(-new Random().Next(300, 600)).Date);
+            var time = NewTime();
             var request = "{" + Apteka1 + ",\"Request\":{\"GetPrice\":{\"Time\":\"" + time + "\"}}}";
 
             var first = new SELTEVIA().GetPrice(Body(request)).Response;
