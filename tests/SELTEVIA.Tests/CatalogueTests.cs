@@ -39,6 +39,12 @@ namespace SELTEVIA.Tests
         }
 
         [Fact]
+        public void GetProductRejectsATimeThatIsNotRfc3339()
+        {
+            Assert.Throws<FormatException>(() => GetProduct("14.12.2026 10:00"));
+        }
+
+        [Fact]
         public void GetActionAnswersInlineOrWithAReadyFile()
         {
             var inline = GetAction(Apteka1, "2026-05-01T00:00:00Z").Response;
