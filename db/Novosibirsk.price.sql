@@ -1,6 +1,6 @@
 -- Novosibirsk: generate_client_price writes the client's price list, in the service's PriceResult
--- form, to outPath and packs it as Response.json into the zip at archivePath. It writes files, so
--- it is created by the superuser in the untrusted language plpython3u.
+-- form, to outPath, packs it as Response.json into the zip at archivePath and removes outPath. It
+-- writes files, so it is created by the superuser in the untrusted language plpython3u.
 CREATE EXTENSION IF NOT EXISTS plpython3u;
 
 CREATE FUNCTION dbo.generate_client_price(client_code numeric, "outPath" text, "archivePath" text)
@@ -16,4 +16,5 @@ with open(out_path, "w", encoding="utf-8") as f:
 with zipfile.ZipFile(archive_path, "w", zipfile.ZIP_DEFLATED) as z:
     z.write(out_path, "Response.json")
 os.chmod(archive_path, 0o644)
+os.remove(out_path)
 $$;

@@ -26,6 +26,7 @@ namespace SELTEVIA.Classes
         public int[] ProductOffering { get; set; }
     }
 
+    [ServiceContract, DataContract]
     public class ActionResult
     {
         [DataMember(EmitDefaultValue = false, Order = 0)]

@@ -32,6 +32,8 @@ namespace SELTEVIA.Classes
     /// Carries either the price list or a download link, plus roles and clients; null members are
     /// left out of the JSON.
     /// </summary>
+    [ServiceContract]
+    [DataContract]
     public class PriceResult
     {
         public PriceResult()

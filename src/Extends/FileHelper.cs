@@ -11,8 +11,8 @@ namespace SELTEVIA.Extends
     public static class FileHelper
     {
         /// <summary>
-        /// Age limit for a started file: FileIsReady drops a record whose start_create_date is more
-        /// than this many minutes old and still has a guid.
+        /// Age limit for a started file: FileIsReady drops an unfinished record whose
+        /// start_create_date is more than this many minutes old.
         /// </summary>
         private const int MinutesForFileGenerate = 3;
         
@@ -129,8 +129,14 @@ namespace SELTEVIA.Extends
                 catch (Exception ex)
                 {
                     LogHelper.Send(ex, String.Format ("RequestToFileAsinc(Func) file_generate_start: {0} {1} ", dataF.Method.Name, fileGuid), request.UserName);
+
+                    //удаляем из бд, чтоб при последующем запросе регенерировался файл
+                    using(var enquirySystemEntity = EntityHelper.EnquirySystemEntity)
+                    {
+                        enquirySystemEntity.file_generate_delete(fileGuid);
+                    }
                     // This rethrow happens on the background delegate and is never observed
-                    // because EndInvoke is not called; the record stays without a start mark.
+                    // because EndInvoke is not called.
                     throw;
                 }
                 
@@ -212,6 +218,12 @@ namespace SELTEVIA.Extends
                 catch (Exception ex)
                 {
                     LogHelper.Send(ex, String.Format("RequestToFileAsinc(Proc) : {0} {1} ", proc.Method.Name, fileGuid), request.UserName);
+
+                    //удаляем из бд, чтоб при последующем запросе регенерировался файл
+                    using(var enquirySystemEntity = EntityHelper.EnquirySystemEntity)
+                    {
+                        enquirySystemEntity.file_generate_delete(fileGuid);
+                    }
                     throw;
                 }
                 
@@ -279,11 +291,10 @@ namespace SELTEVIA.Extends
                         result = false;
                          
                     }
-                    else if(fileGuid != Guid.Empty)
+                    else if(!result && fileGuid != Guid.Empty)
                     {
-                        // Runs for every record whose file was not missing, including finished
-                        // ones; e.g. a record started 5 minutes ago exceeds the 3-minute limit and
-                        // is deleted even if RESULT was true.
+                        // An unfinished record started more than 3 minutes ago is dropped, so the
+                        // next request generates the file anew.
                         var ts = DateTime.Now - file.start_create_date;
                         var tsMax = new TimeSpan(0, FileHelper.MinutesForFileGenerate, 0);
                         if(ts > tsMax)

@@ -38,7 +38,7 @@ namespace SELTEVIA.Extends
                 using (var warehouseCommand = warehouseConnection.CreateCommand())
                 {
                     // OBJECT_DEFINITION returns NULL when the procedure is missing, so
-                    // warehouseInfo then stays empty.
+                    // warehouseInfo then stays empty and nothing is copied.
                     warehouseCommand.CommandText = "SELECT OBJECT_DEFINITION (OBJECT_ID(" + spQueryName + "))";
                     var info = warehouseCommand.ExecuteScalar();
                     if (info is string)
@@ -61,8 +61,8 @@ namespace SELTEVIA.Extends
                             localInfo = (string) info;
                         }
                         // Any difference in text, including whitespace, makes the regional copy be
-                        // replaced.
-                        if (warehouseInfo != localInfo)
+                        // replaced; a procedure missing from the warehouse leaves it as it is.
+                        if (warehouseInfo != string.Empty && warehouseInfo != localInfo)
                         {
                             // A procedure must be dropped before the warehouse text, which starts
                             // with CREATE, can be run again.

@@ -74,7 +74,7 @@ namespace SELTEVIA.Model
 							}
 						}
 						
-						if (!exists)
+						if (!exists && item.Код_товара != null)
 						{
 							result.Add( new DeniedProductInOrder () 
 							{ 

@@ -51,9 +51,8 @@ namespace SELTEVIA.Model
         /// </summary>
         private static void GeneratePriceList(ClientRequest<GetPriceRequest> request, Guid fileGuid, string fileType)
         {
-            // Every call uses the same Response.json path in PathFromFile, shared by all
-            // concurrent generations.
-            string outPath = string.Format("{0}\\Response.json", ConfigureHelper.PathFromFile);
+            // Each generation writes its own JSON file, named by the guid like the archive.
+            string outPath = string.Format("{0}\\{1}.json", ConfigureHelper.PathFromFile, fileGuid);
             string archivePath = string.Format("{0}\\{1}.zip", ConfigureHelper.PathFromFile, fileGuid);
             client fromClient = null;
             try

@@ -105,5 +105,21 @@ namespace SELTEVIA.Tests
             Assert.True(File.Exists(ZipOf(link)));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT count(*) FROM dbo.file_generate WHERE file_guid = @p0", file)));
         }
+
+        [Fact]
+        public void FileIsReadyKeepsAFinishedFileWhoseZipExistsPastTheTimeLimit()
+        {
+            var time = NewTime();
+            var file = Guid.NewGuid();
+            var started = DateTime.Now.AddMinutes(-5);
+            Scalar("INSERT INTO dbo.file_generate (file_guid, user_id, client_time, file_type, created_date, start_create_date, end_create_date) VALUES (@p0, '00000000-0000-0000-0003-000000000001', @p1, 'ActionResult', @p2, @p2, @p2)",
+                file, Rfc3339DateTime.Parse(time), started);
+            File.WriteAllBytes(Path.Combine(ConfigureHelper.PathFromFile, file + ".zip"), new byte[0]);
+
+            var link = GetAction(Apteka1, time).Response.Link;
+
+            Assert.Contains(file.ToString(), link.Url);
+            Assert.Equal(FileStatus.Ready, link.Status);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using SELTEVIA.Classes;
 using SELTEVIA.Extends;
@@ -28,16 +29,29 @@ namespace SELTEVIA.Tests
             Assert.Equal(4, Convert.ToInt32(ScalarIn(Novosibirsk, "SELECT sum(count) FROM dbo.order_product WHERE order_id = @p0", orderId)));
         }
 
-        [Fact]
-        public void SendOrderForATyumenClientCopiesTheOrderProceduresThere()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SendOrderForATyumenClientCopiesTheOrderProceduresThere(bool missingInNovosibirsk)
         {
             ScalarIn("SelteviaEntitiesTyumen", "DROP SCHEMA IF EXISTS seltevia CASCADE");
+            var difCost = (string)ScalarIn(Novosibirsk, "SELECT pg_get_functiondef('seltevia.order_dif_cost'::regproc)");
+            if (missingInNovosibirsk)
+            {
+                ScalarIn(Novosibirsk, "DROP FUNCTION seltevia.order_dif_cost");
+            }
+            try
+            {
+                var response = SendOrder("\"UserName\":\"apteka2\",\"Password\":\"xjbo4jj9evl+LlAPjG8PTAvtr7A=\"", "00000000-0000-0000-0002-000000000002", "Тюмень", "{\"ProductId\":7,\"OrderPrice\":107,\"Count\":2}");
 
-            var response = SendOrder("\"UserName\":\"apteka2\",\"Password\":\"xjbo4jj9evl+LlAPjG8PTAvtr7A=\"", "00000000-0000-0000-0002-000000000002", "Тюмень", "{\"ProductId\":7,\"OrderPrice\":107,\"Count\":2}");
-
-            Assert.Equal("Ok", response.ErrorCode);
-            Assert.Equal(5, Convert.ToInt32(ScalarIn("SelteviaEntitiesTyumen", "SELECT count(*) FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'seltevia'")));
-            Assert.Equal(1002m, Convert.ToDecimal(ScalarIn("SelteviaEntitiesTyumen", "SELECT client_id FROM dbo.orders WHERE order_id = @p0", response.Response.OrderReceived.OrderId)));
+                Assert.Equal("Ok", response.ErrorCode);
+                Assert.Equal(missingInNovosibirsk ? 4 : 5, Convert.ToInt32(ScalarIn("SelteviaEntitiesTyumen", "SELECT count(*) FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'seltevia'")));
+                Assert.Equal(1002m, Convert.ToDecimal(ScalarIn("SelteviaEntitiesTyumen", "SELECT client_id FROM dbo.orders WHERE order_id = @p0", response.Response.OrderReceived.OrderId)));
+            }
+            finally
+            {
+                ScalarIn(Novosibirsk, difCost);
+            }
         }
 
         [Theory]
@@ -108,6 +122,7 @@ namespace SELTEVIA.Tests
 
             var first = new SELTEVIA().GetPrice(Body(request)).Response;
             Assert.Equal(FileStatus.Wait, first.Link.Status);
+            Assert.DoesNotContain("\"Price\":", new StreamReader(JsonHelper.ObjectToJsonStream(first)).ReadToEnd());
             Assert.Equal("7", first.PriceId);
             Assert.Equal("Новосибирск", first.Warehouse);
             var link = Ready(() => new SELTEVIA().GetPrice(Body(request)).Response.Link);
