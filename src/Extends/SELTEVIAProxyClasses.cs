@@ -55,11 +55,11 @@ namespace SELTEVIA.Extends
 
             // This is a linear scan over the five entries. The Application identifier also
             // matches, so GetEnum can return GuidEnum.Application as well as a warehouse.
-            foreach (var gyuid in _guidPropertyDictionary)
+            foreach (var guidProperty in _guidPropertyDictionary)
             {
-                if (gyuid.Value.Equals(guid))
+                if (guidProperty.Value.Equals(guid))
                 {
-                    return gyuid.Key;
+                    return guidProperty.Key;
                 }
             }
 

@@ -18,8 +18,8 @@ namespace SELTEVIA.Extends
 
         private static string GetConnectioString(SelteviaEntity regionEntity)
         {
-            var s = regionEntity.Connection as System.Data.Entity.Core.EntityClient.EntityConnection;
-            return ((s.StoreConnection as SqlConnection).ConnectionString);
+            var entityConnection = regionEntity.Connection as System.Data.Entity.Core.EntityClient.EntityConnection;
+            return (entityConnection.StoreConnection as SqlConnection).ConnectionString;
         }
 
         private static void SynhronizeStoredProcedure(SelteviaEntity regionEntity, string schema, string spName)

@@ -55,15 +55,15 @@ namespace SELTEVIA.Extends
             var roles = aspUser.GetRoles();
             if (roles.Where(x => (x.RoleName == CentralizedOrderRoleName)).FirstOrDefault() != null)
             {
-                var gives = context.get_client_for_centralized_order(client.client_id).ToList();
-                foreach (var item in gives)
+                var centralizedOrderClients = context.get_client_for_centralized_order(client.client_id).ToList();
+                foreach (var item in centralizedOrderClients)
                 {
                     if (item.is_primary_client.GetValueOrDefault(false))
                     {
-                        var resultGive = context.client.Where(x => x.client_guid == item.client_guid).FirstOrDefault();
-                        if (resultGive != null)
+                        var mainClient = context.client.Where(x => x.client_guid == item.client_guid).FirstOrDefault();
+                        if (mainClient != null)
                         {
-                            return resultGive;
+                            return mainClient;
                         }
                     }
                 }
@@ -128,8 +128,8 @@ namespace SELTEVIA.Extends
                 {
                     var aspUser = context.GetAspUser(authorization.UserName);
                     var client = aspUser.GetClient();
-                    var getClient = context.GetMainClient(aspUser, client);
-                    var warehouseEnum = GuidHelper.GetEnum(getClient.warehouse_hdbk_guid.GetValueOrDefault(Guid.Empty));
+                    var mainClient = context.GetMainClient(aspUser, client);
+                    var warehouseEnum = GuidHelper.GetEnum(mainClient.warehouse_hdbk_guid.GetValueOrDefault(Guid.Empty));
                     var result = GuidHelper.GuidEnumToString(warehouseEnum);
                     return result;
                 }

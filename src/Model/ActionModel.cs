@@ -16,8 +16,8 @@ namespace SELTEVIA.Model
             {
                 try
                 {
-                    var stockCollectionResult = context.get_actual_action_count(lastDate);
-                    result = stockCollectionResult.First().Value;
+                    var actionCountResult = context.get_actual_action_count(lastDate);
+                    result = actionCountResult.First().Value;
                 }
                 catch (Exception ex)
                 {

@@ -27,11 +27,11 @@ namespace SELTEVIA.Model
                     aspnet_Users aspnetUsers = UserHelper.GetAspUser(enquirySystemEntity, request.UserName);
                     client userClient = UserHelper.GetClient(aspnetUsers);
                     client = UserHelper.GetMainClient(enquirySystemEntity, aspnetUsers, userClient);
-                    pricelist_name fpricelist = enquirySystemEntity.pricelist_name
+                    pricelist_name pricelist = enquirySystemEntity.pricelist_name
                             .Where(x => x.pricelist_name_guid == client.pricelist_name_guid).FirstOrDefault();
-                    if (fpricelist != null)
+                    if (pricelist != null)
                     {
-                        return fpricelist.pricelist_name_id.ToString();
+                        return pricelist.pricelist_name_id.ToString();
                     }
                 }
             }

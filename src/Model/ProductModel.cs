@@ -82,11 +82,11 @@ namespace SELTEVIA.Model
         private static ProductResult GenerateProductList(ClientRequest<GetProductRequest> request)
         {
             var lastDate = Rfc3339DateTime.Parse(request.Request.GetProduct.Time);
-            var names = GetProductList(request, lastDate);
+            var products = GetProductList(request, lastDate);
 
             return new ProductResult
             {
-                Product = names,
+                Product = products,
                 Time = Rfc3339DateTime.ToString(DateTime.Now)
             }; 
         }
