@@ -117,9 +117,8 @@ namespace SELTEVIA.Model
 					sendPriceDivergence = UserHelper.GetSendPriceDivergence(aspUser);
                     deliveryClient = UserHelper.GetClient(context, request.Request.Order.DeliveryClientId);
 					if ( deliveryClient == null ) { throw new ArgumentException("Не указан адрес доставки"); }
-                    var userAspUser = UserHelper.GetAspUser(context, request.UserName);
-					client = UserHelper.GetMainClient( context, userAspUser, deliveryClient );
-					var currentRoleList = UserHelper.GetRoles ( userAspUser );
+					client = UserHelper.GetMainClient( context, aspUser, deliveryClient );
+					var currentRoleList = UserHelper.GetRoles ( aspUser );
 					roleList = currentRoleList.Select ( x=> new Role () { Name = x.RoleName, Id = x.RoleId } ).ToList();
 					clientForCentralizedOrderList = UserHelper.GetClientsForCentralizedOrder( context, deliveryClient, currentRoleList );
 				}
