@@ -159,13 +159,13 @@ namespace SELTEVIA.Model
         {
 
             // The type name BillResult serves as the file kind for the ready-file lookup.
-            string fileName = typeof(BillResult).Name;
+            string fileType = typeof(BillResult).Name;
 
             Guid file_guid = Guid.Empty;
             DateTime time = Extends.Rfc3339DateTime.Parse(request.Request.GetBill.Time);
             // A non-empty file_guid means a file already exists for this request and time. ready
             // tells whether it has finished building.
-            var ready = FileHelper.FileIsReady(request, time, fileName, out file_guid);
+            var ready = FileHelper.FileIsReady(request, time, fileType, out file_guid);
             // An existing file is reused, so a repeated request does not start a second
             // generation.
             if (file_guid != Guid.Empty)
